@@ -1,0 +1,1 @@
+[assembly: Microsoft.Expression.Prototyping.Workspace.ScreenAssembly("WpfPrototype6.Screens")]
