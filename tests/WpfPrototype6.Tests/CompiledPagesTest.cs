@@ -19,6 +19,7 @@ namespace WpfPrototype6.Tests
 			var assemblies = Directory.GetFiles(ProgramOutput, "*.exe").Concat(Directory.GetFiles(ProgramOutput, "*.dll"))
 				.ToDictionary(path => Path.GetFileNameWithoutExtension(path), StringComparer.OrdinalIgnoreCase);
 			Assert.Contains("WpfPrototype6", assemblies.Keys);
+			var bamlKeys = assemblies.ToDictionary(a => a.Key, a => BamlKeys(a.Value, a.Key), StringComparer.OrdinalIgnoreCase);
 			var missing = new List<string>();
 			foreach (var (name, path) in assemblies)
 			{
@@ -29,7 +30,7 @@ namespace WpfPrototype6.Tests
 						continue;
 					var target = uri.Groups[1].Value;
 					var baml = uri.Groups[2].Value.ToLowerInvariant() + ".baml";
-					if (!assemblies.TryGetValue(target, out var targetPath) || !BamlKeys(targetPath, target).Contains(baml))
+					if (!bamlKeys.TryGetValue(target, out var keys) || !keys.Contains(baml))
 						missing.Add($"{literal} (loaded by {name}) has no {baml} in {target}");
 				}
 			}
