@@ -21,8 +21,18 @@ namespace WpfPrototype6.Tests
 		[InlineData(null, 0.0)]
 		public void ConvertGivesTheNumberWithItsSignInvertedAndZeroForAnythingElse(string? text, double expected)
 		{
-			var result = converter.Convert(text, typeof(double), null, CultureInfo.InvariantCulture);
-			Assert.Equal(expected, Assert.IsType<double>(result));
+			// The converter parses with the current culture, and the cases are written with a decimal point.
+			var current = CultureInfo.CurrentCulture;
+			CultureInfo.CurrentCulture = CultureInfo.InvariantCulture;
+			try
+			{
+				var result = converter.Convert(text, typeof(double), null, CultureInfo.InvariantCulture);
+				Assert.Equal(expected, Assert.IsType<double>(result));
+			}
+			finally
+			{
+				CultureInfo.CurrentCulture = current;
+			}
 		}
 
 		[Fact]
