@@ -23,12 +23,12 @@ namespace WpfPrototype6Screens
                             // with empty text.
                             if (text == "")
                                 text = "0";
-                            return - double.Parse(text);
+                            return - double.Parse(text, culture);
                         case "-":
                             text = text.Substring(1);
                             if (text == "")
                                 text = "0";
-                            return double.Parse(text);
+                            return double.Parse(text, culture);
                         case "0":
                         case "1":
                         case "2":
@@ -39,7 +39,7 @@ namespace WpfPrototype6Screens
                         case "7":
                         case "8":
                         case "9":
-                            return - double.Parse(text);
+                            return - double.Parse(text, culture);
                     }
                     // Text starting with any other character, such as a space or a decimal point,
                     // yields 0.0.

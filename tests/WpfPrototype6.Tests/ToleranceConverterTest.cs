@@ -21,9 +21,10 @@ namespace WpfPrototype6.Tests
 		[InlineData(null, 0.0)]
 		public void ConvertGivesTheNumberWithItsSignInvertedAndZeroForAnythingElse(string? text, double expected)
 		{
-			// The converter parses with the current culture, and the cases are written with a decimal point.
+			// The current culture reads "." as a group separator, so the cases show that the
+			// converter parses with the culture it is given.
 			var current = CultureInfo.CurrentCulture;
-			CultureInfo.CurrentCulture = CultureInfo.InvariantCulture;
+			CultureInfo.CurrentCulture = new CultureInfo("de-DE");
 			try
 			{
 				var result = converter.Convert(text, typeof(double), null, CultureInfo.InvariantCulture);
