@@ -5,7 +5,7 @@ namespace WpfPrototype6Screens
 {
     public class ToleranceConverter : IValueConverter
     {
-        public object Convert(object value, Type targetType, object paremeter, System.Globalization.CultureInfo culture)
+        public object Convert(object value, Type targetType, object parameter, System.Globalization.CultureInfo culture)
         {
 
             if ( value is string)
@@ -50,7 +50,7 @@ namespace WpfPrototype6Screens
             return default(double);
         }
 
-        public object ConvertBack(object value, Type targetType, object paremter, System.Globalization.CultureInfo culture)
+        public object ConvertBack(object value, Type targetType, object parameter, System.Globalization.CultureInfo culture)
         {
             // One-way only; edits in the target never write back to the source.
             return Binding.DoNothing;
